@@ -258,7 +258,7 @@ namespace Font_Editor
 			{
 				strFileNamePath = OpenImage.FileName;
 
-				int iIndex = strFileNamePath.LastIndexOf( '\\' );
+				int iIndex = strFileNamePath.LastIndexOf( Path.DirectorySeparatorChar );
 				strFileNamePath = strFileNamePath.Substring( iIndex );
 				
 				ImageID = SGD.ManagedTextureManager.Instance.LoadTexture( strDirectoryPath + strFileNamePath, 0 );
