@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Font_Editor.Tests
 {
-	// Drives the real Form1 through its handlers by reflection; no test opens a dialog.
+	// Drives the real Form1 through its handlers by reflection; a test answers its message boxes with Answer( ) and opens no file dialog.
 	public class Form1Tests : IDisposable
 	{
 		private Form1 fEditor;
@@ -68,6 +68,25 @@ namespace Font_Editor.Tests
 			}
 			Click( "BN_Letter_Add_Click" );
 		}
+		// answers the next message box with drResult
+		private void Answer( DialogResult drResult )
+		{
+			Timer tAnswer = new Timer( );
+			tAnswer.Interval = 100;
+			tAnswer.Tick += ( oSender, eArgs ) =>
+			{
+				foreach( Form fForm in Application.OpenForms )
+				{
+					if( fForm != fEditor )
+					{
+						tAnswer.Stop( );
+						fForm.DialogResult = drResult;
+						return;
+					}
+				}
+			};
+			tAnswer.Start( );
+		}
 		private decimal Value( string strName )
 		{
 			return Get<NumericUpDown>( strName ).Value;
@@ -119,11 +138,12 @@ namespace Font_Editor.Tests
 			Assert.Equal( "65", Get<TextBox>( "TB_ASCII" ).Text );
 			Assert.False( Get<Button>( "BN_Letter_Add" ).Enabled );
 
-			Drag( 65, 85, 15, 15 );
+			Drag( 40, 50, 0, 0 );
 			Assert.True( Get<Button>( "BN_Letter_Add" ).Enabled );
 
 			tbChar.Clear( );
 			Assert.Equal( "", Get<TextBox>( "TB_ASCII" ).Text );
+			Assert.False( Get<Button>( "BN_Letter_Add" ).Enabled );
 		}
 
 		[Fact]
@@ -170,6 +190,10 @@ namespace Font_Editor.Tests
 			Assert.Equal( 65, Value( "NUD_End_X" ) );
 			Assert.Equal( 30, Value( "NUD_Anchor_X" ) );
 
+			Get<TextBox>( "TB_Char" ).Clear( );
+			Click( "BN_Letter_Accept_Click" );
+			Assert.Equal( 2, lbAdded.Items.Count );
+
 			Get<TextBox>( "TB_Char" ).Text = "C";
 			Click( "BN_Letter_Accept_Click" );
 			Assert.Equal( "Letter: C  Start: 15,15  End: 65,85  Anchor: 30,40", lbAdded.Items[0] );
@@ -187,7 +211,7 @@ namespace Font_Editor.Tests
 		{
 			string strFile = Path.GetTempFileName( );
 			Import( );
-			Set( "strFileNamePath", "/font.png" );
+			Set( "strFileNamePath", "/ML_Anchor.bmp" );
 			AddLetter( "A", true );
 			AddLetter( "B", false );
 			Call( "SaveToBinary", strFile );
@@ -195,10 +219,12 @@ namespace Font_Editor.Tests
 
 			fEditor.Dispose( );
 			fEditor = new Form1( );
+			Set( "strDirectoryPath", "../../Resources" );
 			Call( "OpenAsBinary", strFile );
 			File.Delete( strFile );
 
-			Assert.Equal( "/font.png", Get<string>( "strFileNamePath" ) );
+			Assert.Equal( "/ML_Anchor.bmp", Get<string>( "strFileNamePath" ) );
+			Assert.Equal( 16, Get<int>( "ImageWidth" ) );
 			Assert.Equal( oSaved, Get<ListBox>( "LB_Added" ).Items.Cast<object>( ).ToArray( ) );
 			List<CFont> cFonts = Get<List<CFont>>( "cFonts" );
 			Assert.True( cFonts[0].HasAnchor );
@@ -208,12 +234,18 @@ namespace Font_Editor.Tests
 		}
 
 		[Fact]
-		public void NewClearsTheSavedEditor( )
+		public void NewAsksAfterAChangeKeepsTheWorkOnCancelAndClearsTheSavedEditor( )
 		{
 			Import( );
 			AddLetter( "A", false );
 			Set( "bBeenSaved", true );
+			AddLetter( "B", false );
 
+			Answer( DialogResult.Cancel );
+			Click( "MENU_New_Click" );
+			Assert.Equal( 2, Get<ListBox>( "LB_Added" ).Items.Count );
+
+			Set( "bBeenSaved", true );
 			Click( "MENU_New_Click" );
 
 			Assert.Empty( Get<ListBox>( "LB_Added" ).Items );
@@ -221,8 +253,17 @@ namespace Font_Editor.Tests
 		}
 
 		[Fact]
-		public void ExitStopsTheLoopAndReleasesTextures( )
+		public void ClosingStaysOnCancelAndExitStopsTheLoopAndReleasesTextures( )
 		{
+			Import( );
+			AddLetter( "A", false );
+			FormClosingEventArgs eClosing = new FormClosingEventArgs( CloseReason.UserClosing, false );
+			Answer( DialogResult.Cancel );
+			Call( "Form1_FormClosing", null, eClosing );
+			Assert.True( eClosing.Cancel );
+			Assert.True( fEditor.bIsRunning );
+
+			Set( "bBeenSaved", true );
 			Click( "MENU_Exit_Click" );
 
 			Assert.False( fEditor.bIsRunning );

@@ -56,11 +56,16 @@ namespace Font_Editor
 			cFonts = new List<CFont>( );
 		}
 
-		private void CheckSave( )
+		private bool CheckSave( )
 		{
 			if( bCanStart && !bBeenSaved )
 			{
 				DialogResult dr = MessageBox.Show( "All data will be lost if you do not save.\nWould you like to save now?", "Save?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation );
+
+				if( dr == DialogResult.Cancel )
+				{
+					return false;
+				}
 
 				if( dr == DialogResult.Yes )
 				{
@@ -75,6 +80,8 @@ namespace Font_Editor
 					}
 				}
 			}
+
+			return true;
 		}
 		private void OpenAsBinary( string strFileName )
 		{
@@ -86,6 +93,11 @@ namespace Font_Editor
 			int iSize = br.ReadInt32( );
 			
 			strFileNamePath = br.ReadString( );
+			ImageID = SGD.ManagedTextureManager.Instance.LoadTexture( strDirectoryPath + strFileNamePath, 0 );
+			ImageWidth = SGD.ManagedTextureManager.Instance.GetTextureWidth( ImageID );
+			ImageHeight = SGD.ManagedTextureManager.Instance.GetTextureHeight( ImageID );
+			PB_Editor_Window.Size = new Size( ImageWidth, ImageHeight );
+			PN_Editor_Window.AutoScrollMinSize = new Size( PB_Editor_Window.Size.Width, PB_Editor_Window.Size.Height );
 
 			int iEntryCount = br.ReadInt32( );
 			for( int i = 0; i < iEntryCount; i++ )
@@ -147,7 +159,10 @@ namespace Font_Editor
 
 		private void MENU_New_Click( object sender, EventArgs e )
 		{
-			CheckSave( );
+			if( !CheckSave( ) )
+			{
+				return;
+			}
 			
 			Clear( );
 		}
@@ -159,7 +174,10 @@ namespace Font_Editor
 				return;
 			}
 
-			CheckSave( );
+			if( !CheckSave( ) )
+			{
+				return;
+			}
 
 			Clear( );
 			
@@ -224,10 +242,14 @@ namespace Font_Editor
 		private void Form1_FormClosing( object sender, FormClosingEventArgs e )
 		{
 			ProgramExit( );
+			e.Cancel = bIsRunning;
 		}
 		private void ProgramExit( )
 		{
-			CheckSave( );
+			if( !CheckSave( ) )
+			{
+				return;
+			}
 
 			bIsRunning = false;
 			if( ImageID != -1 )
@@ -450,7 +472,7 @@ namespace Font_Editor
 					rSelect = new Rectangle( pSelectStart, sSize );
 				}
 
-				if( TB_Char.Text != "" && rSelect.X > 0 && rSelect.Y > 0 )
+				if( TB_Char.Text != "" && rSelect.Width > 0 && rSelect.Height > 0 )
 				{
 					BN_Letter_Add.Enabled = true;
 				}
@@ -466,9 +488,10 @@ namespace Font_Editor
 			else
 			{
 				TB_ASCII.Clear( );
+				BN_Letter_Add.Enabled = false;
 			}
 
-			if( TB_Char.Text != "" && rSelect.X > 0 && rSelect.Y > 0 )
+			if( TB_Char.Text != "" && rSelect.Width > 0 && rSelect.Height > 0 )
 			{
 				BN_Letter_Add.Enabled = true;
 			}
@@ -506,6 +529,7 @@ namespace Font_Editor
 			cFont.AnchorY = ( int )NUD_Anchor_Y.Value;
 
 			cFonts.Add( cFont );
+			bBeenSaved = false;
 			LB_Added.Items.Add( "Letter: " + TB_Char.Text.ToCharArray( )[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
 
 
@@ -531,6 +555,11 @@ namespace Font_Editor
 		}
 		private void BN_Letter_Accept_Click( object sender, EventArgs e )
 		{
+			if( TB_Char.Text == "" )
+			{
+				return;
+			}
+
 			CurrentTool = eTool.SELECT;
 
 			int iIndex = LB_Added.SelectedIndex;
@@ -549,6 +578,7 @@ namespace Font_Editor
 
 
 			cFonts.Insert( iIndex, cFont );
+			bBeenSaved = false;
 			LB_Added.Items.Insert( iIndex, "Letter: " + TB_Char.Text.ToCharArray( )[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
 
 
@@ -658,6 +688,7 @@ namespace Font_Editor
 			int iIndex = LB_Added.SelectedIndex;
 			LB_Added.Items.RemoveAt( iIndex );
 			cFonts.RemoveAt( iIndex );
+			bBeenSaved = false;
 
 			BN_Letter_Remove.Enabled = false;
 
