@@ -54,18 +54,18 @@ namespace Font_Editor
 			this.NUD_End_X = new System.Windows.Forms.NumericUpDown();
 			this.NUD_Start_Y = new System.Windows.Forms.NumericUpDown();
 			this.NUD_Start_X = new System.Windows.Forms.NumericUpDown();
-			this.TB_End_Y = new System.Windows.Forms.Label();
-			this.TB_End_X = new System.Windows.Forms.Label();
-			this.TB_Start_Y = new System.Windows.Forms.Label();
-			this.TB_Start_X = new System.Windows.Forms.Label();
+			this.LL_End_Y = new System.Windows.Forms.Label();
+			this.LL_End_X = new System.Windows.Forms.Label();
+			this.LL_Start_Y = new System.Windows.Forms.Label();
+			this.LL_Start_X = new System.Windows.Forms.Label();
 			this.BN_Letter_Add = new System.Windows.Forms.Button();
 			this.GB_Anchor = new System.Windows.Forms.GroupBox();
 			this.BN_Anchor_Remove = new System.Windows.Forms.Button();
 			this.BN_Anchor_Add = new System.Windows.Forms.Button();
 			this.NUD_Anchor_Y = new System.Windows.Forms.NumericUpDown();
 			this.NUD_Anchor_X = new System.Windows.Forms.NumericUpDown();
-			this.LB_Anchor_Y = new System.Windows.Forms.Label();
-			this.LB_Anchor_X = new System.Windows.Forms.Label();
+			this.LL_Anchor_Y = new System.Windows.Forms.Label();
+			this.LL_Anchor_X = new System.Windows.Forms.Label();
 			this.BN_Letter_Accept = new System.Windows.Forms.Button();
 			this.menuStrip1.SuspendLayout();
 			this.PN_Editor_Window.SuspendLayout();
@@ -278,10 +278,10 @@ namespace Font_Editor
 			this.GB_Letter_Position.Controls.Add(this.NUD_End_X);
 			this.GB_Letter_Position.Controls.Add(this.NUD_Start_Y);
 			this.GB_Letter_Position.Controls.Add(this.NUD_Start_X);
-			this.GB_Letter_Position.Controls.Add(this.TB_End_Y);
-			this.GB_Letter_Position.Controls.Add(this.TB_End_X);
-			this.GB_Letter_Position.Controls.Add(this.TB_Start_Y);
-			this.GB_Letter_Position.Controls.Add(this.TB_Start_X);
+			this.GB_Letter_Position.Controls.Add(this.LL_End_Y);
+			this.GB_Letter_Position.Controls.Add(this.LL_End_X);
+			this.GB_Letter_Position.Controls.Add(this.LL_Start_Y);
+			this.GB_Letter_Position.Controls.Add(this.LL_Start_X);
 			this.GB_Letter_Position.Location = new System.Drawing.Point(12, 117);
 			this.GB_Letter_Position.Name = "GB_Letter_Position";
 			this.GB_Letter_Position.Size = new System.Drawing.Size(244, 77);
@@ -341,41 +341,41 @@ namespace Font_Editor
 			this.NUD_Start_X.TabIndex = 4;
 			this.NUD_Start_X.ValueChanged += new System.EventHandler(this.NUD_Start_X_ValueChanged);
 			// 
-			// TB_End_Y
+			// LL_End_Y
 			// 
-			this.TB_End_Y.AutoSize = true;
-			this.TB_End_Y.Location = new System.Drawing.Point(136, 48);
-			this.TB_End_Y.Name = "TB_End_Y";
-			this.TB_End_Y.Size = new System.Drawing.Size(39, 13);
-			this.TB_End_Y.TabIndex = 3;
-			this.TB_End_Y.Text = "End Y:";
+			this.LL_End_Y.AutoSize = true;
+			this.LL_End_Y.Location = new System.Drawing.Point(136, 48);
+			this.LL_End_Y.Name = "LL_End_Y";
+			this.LL_End_Y.Size = new System.Drawing.Size(39, 13);
+			this.LL_End_Y.TabIndex = 3;
+			this.LL_End_Y.Text = "End Y:";
 			// 
-			// TB_End_X
+			// LL_End_X
 			// 
-			this.TB_End_X.AutoSize = true;
-			this.TB_End_X.Location = new System.Drawing.Point(136, 21);
-			this.TB_End_X.Name = "TB_End_X";
-			this.TB_End_X.Size = new System.Drawing.Size(39, 13);
-			this.TB_End_X.TabIndex = 2;
-			this.TB_End_X.Text = "End X:";
+			this.LL_End_X.AutoSize = true;
+			this.LL_End_X.Location = new System.Drawing.Point(136, 21);
+			this.LL_End_X.Name = "LL_End_X";
+			this.LL_End_X.Size = new System.Drawing.Size(39, 13);
+			this.LL_End_X.TabIndex = 2;
+			this.LL_End_X.Text = "End X:";
 			// 
-			// TB_Start_Y
+			// LL_Start_Y
 			// 
-			this.TB_Start_Y.AutoSize = true;
-			this.TB_Start_Y.Location = new System.Drawing.Point(9, 48);
-			this.TB_Start_Y.Name = "TB_Start_Y";
-			this.TB_Start_Y.Size = new System.Drawing.Size(42, 13);
-			this.TB_Start_Y.TabIndex = 1;
-			this.TB_Start_Y.Text = "Start Y:";
+			this.LL_Start_Y.AutoSize = true;
+			this.LL_Start_Y.Location = new System.Drawing.Point(9, 48);
+			this.LL_Start_Y.Name = "LL_Start_Y";
+			this.LL_Start_Y.Size = new System.Drawing.Size(42, 13);
+			this.LL_Start_Y.TabIndex = 1;
+			this.LL_Start_Y.Text = "Start Y:";
 			// 
-			// TB_Start_X
+			// LL_Start_X
 			// 
-			this.TB_Start_X.AutoSize = true;
-			this.TB_Start_X.Location = new System.Drawing.Point(8, 21);
-			this.TB_Start_X.Name = "TB_Start_X";
-			this.TB_Start_X.Size = new System.Drawing.Size(42, 13);
-			this.TB_Start_X.TabIndex = 0;
-			this.TB_Start_X.Text = "Start X:";
+			this.LL_Start_X.AutoSize = true;
+			this.LL_Start_X.Location = new System.Drawing.Point(8, 21);
+			this.LL_Start_X.Name = "LL_Start_X";
+			this.LL_Start_X.Size = new System.Drawing.Size(42, 13);
+			this.LL_Start_X.TabIndex = 0;
+			this.LL_Start_X.Text = "Start X:";
 			// 
 			// BN_Letter_Add
 			// 
@@ -393,8 +393,8 @@ namespace Font_Editor
 			this.GB_Anchor.Controls.Add(this.BN_Anchor_Add);
 			this.GB_Anchor.Controls.Add(this.NUD_Anchor_Y);
 			this.GB_Anchor.Controls.Add(this.NUD_Anchor_X);
-			this.GB_Anchor.Controls.Add(this.LB_Anchor_Y);
-			this.GB_Anchor.Controls.Add(this.LB_Anchor_X);
+			this.GB_Anchor.Controls.Add(this.LL_Anchor_Y);
+			this.GB_Anchor.Controls.Add(this.LL_Anchor_X);
 			this.GB_Anchor.Location = new System.Drawing.Point(12, 200);
 			this.GB_Anchor.Name = "GB_Anchor";
 			this.GB_Anchor.Size = new System.Drawing.Size(244, 77);
@@ -448,23 +448,23 @@ namespace Font_Editor
 			this.NUD_Anchor_X.TabIndex = 4;
 			this.NUD_Anchor_X.ValueChanged += new System.EventHandler(this.NUD_Anchor_X_ValueChanged);
 			// 
-			// LB_Anchor_Y
+			// LL_Anchor_Y
 			// 
-			this.LB_Anchor_Y.AutoSize = true;
-			this.LB_Anchor_Y.Location = new System.Drawing.Point(20, 48);
-			this.LB_Anchor_Y.Name = "LB_Anchor_Y";
-			this.LB_Anchor_Y.Size = new System.Drawing.Size(17, 13);
-			this.LB_Anchor_Y.TabIndex = 1;
-			this.LB_Anchor_Y.Text = "Y:";
+			this.LL_Anchor_Y.AutoSize = true;
+			this.LL_Anchor_Y.Location = new System.Drawing.Point(20, 48);
+			this.LL_Anchor_Y.Name = "LL_Anchor_Y";
+			this.LL_Anchor_Y.Size = new System.Drawing.Size(17, 13);
+			this.LL_Anchor_Y.TabIndex = 1;
+			this.LL_Anchor_Y.Text = "Y:";
 			// 
-			// LB_Anchor_X
+			// LL_Anchor_X
 			// 
-			this.LB_Anchor_X.AutoSize = true;
-			this.LB_Anchor_X.Location = new System.Drawing.Point(20, 22);
-			this.LB_Anchor_X.Name = "LB_Anchor_X";
-			this.LB_Anchor_X.Size = new System.Drawing.Size(17, 13);
-			this.LB_Anchor_X.TabIndex = 0;
-			this.LB_Anchor_X.Text = "X:";
+			this.LL_Anchor_X.AutoSize = true;
+			this.LL_Anchor_X.Location = new System.Drawing.Point(20, 22);
+			this.LL_Anchor_X.Name = "LL_Anchor_X";
+			this.LL_Anchor_X.Size = new System.Drawing.Size(17, 13);
+			this.LL_Anchor_X.TabIndex = 0;
+			this.LL_Anchor_X.Text = "X:";
 			// 
 			// BN_Letter_Accept
 			// 
@@ -541,10 +541,10 @@ namespace Font_Editor
 		private System.Windows.Forms.NumericUpDown NUD_End_X;
 		private System.Windows.Forms.NumericUpDown NUD_Start_Y;
 		private System.Windows.Forms.NumericUpDown NUD_Start_X;
-		private System.Windows.Forms.Label TB_End_Y;
-		private System.Windows.Forms.Label TB_End_X;
-		private System.Windows.Forms.Label TB_Start_Y;
-		private System.Windows.Forms.Label TB_Start_X;
+		private System.Windows.Forms.Label LL_End_Y;
+		private System.Windows.Forms.Label LL_End_X;
+		private System.Windows.Forms.Label LL_Start_Y;
+		private System.Windows.Forms.Label LL_Start_X;
 		private System.Windows.Forms.Button BN_Letter_Remove;
 		private System.Windows.Forms.Button BN_Letter_Add;
 		private System.Windows.Forms.ToolStripMenuItem MENU_Import;
@@ -552,8 +552,8 @@ namespace Font_Editor
 		private System.Windows.Forms.GroupBox GB_Anchor;
 		private System.Windows.Forms.NumericUpDown NUD_Anchor_Y;
 		private System.Windows.Forms.NumericUpDown NUD_Anchor_X;
-		private System.Windows.Forms.Label LB_Anchor_Y;
-		private System.Windows.Forms.Label LB_Anchor_X;
+		private System.Windows.Forms.Label LL_Anchor_Y;
+		private System.Windows.Forms.Label LL_Anchor_X;
 		private System.Windows.Forms.Button BN_Anchor_Remove;
 		private System.Windows.Forms.Button BN_Anchor_Add;
 		private System.Windows.Forms.Button BN_Letter_Accept;
