@@ -138,18 +138,18 @@ namespace Font_Editor
 
 			for( int i = 0; i < iEntryCount; i++ )
 			{
-				CFont cVar = cFonts[i];
+				CFont cEntry = cFonts[i];
 
-				bw.Write( cVar.Letter );
-				bw.Write( cVar.StartX );
-				bw.Write( cVar.StartY );
-				bw.Write( cVar.EndX );
-				bw.Write( cVar.EndY );
-				bw.Write( cVar.HasAnchor );
-				if( cVar.HasAnchor )
+				bw.Write( cEntry.Letter );
+				bw.Write( cEntry.StartX );
+				bw.Write( cEntry.StartY );
+				bw.Write( cEntry.EndX );
+				bw.Write( cEntry.EndY );
+				bw.Write( cEntry.HasAnchor );
+				if( cEntry.HasAnchor )
 				{
-					bw.Write( cVar.AnchorX );
-					bw.Write( cVar.AnchorY );
+					bw.Write( cEntry.AnchorX );
+					bw.Write( cEntry.AnchorY );
 				}
 			}
 
@@ -643,24 +643,24 @@ namespace Font_Editor
 
 			if( LB_Added.SelectedIndex != -1 )
 			{
-				CFont cVar = cFonts[LB_Added.SelectedIndex];
+				CFont cEntry = cFonts[LB_Added.SelectedIndex];
 
-				TB_Char.Text = cVar.Letter.ToString( );
-				NUD_Start_X.Value = cVar.StartX;
-				NUD_Start_Y.Value = cVar.StartY;
-				NUD_End_X.Value = cVar.EndX;
-				NUD_End_Y.Value = cVar.EndY;
+				TB_Char.Text = cEntry.Letter.ToString( );
+				NUD_Start_X.Value = cEntry.StartX;
+				NUD_Start_Y.Value = cEntry.StartY;
+				NUD_End_X.Value = cEntry.EndX;
+				NUD_End_Y.Value = cEntry.EndY;
 
-				if( cVar.HasAnchor == true )
+				if( cEntry.HasAnchor == true )
 				{
 					bHasAnchor = true;
 					BN_Anchor_Add.Enabled = false;
 					BN_Anchor_Remove.Enabled = true;
 
 					NUD_Anchor_X.Enabled = true;
-					NUD_Anchor_X.Value = cVar.AnchorX;
+					NUD_Anchor_X.Value = cEntry.AnchorX;
 					NUD_Anchor_Y.Enabled = true;
-					NUD_Anchor_Y.Value = cVar.AnchorY;
+					NUD_Anchor_Y.Value = cEntry.AnchorY;
 				}
 				else
 				{
