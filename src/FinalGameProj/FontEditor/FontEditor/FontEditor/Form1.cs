@@ -20,7 +20,7 @@ namespace Font_Editor
 			SGD.ManagedDirect3D.Instance.InitManagedDirect3D( PB_Editor_Window, false );
 			SGD.ManagedTextureManager.Instance.InitManagedTextureManager( SGD.ManagedDirect3D.Instance.Device, SGD.ManagedDirect3D.Instance.Sprite );
 
-			nAnchorID = SGD.ManagedTextureManager.Instance.LoadTexture( "../../Resources/ML_Anchor.bmp", Color.FromArgb( 255, 0, 255 ).ToArgb( ) );
+			nAnchorID = SGD.ManagedTextureManager.Instance.LoadTexture( "../../Resources/ML_Anchor.bmp", Color.Magenta.ToArgb( ) );
 			
 			Clear( );
 		}
