@@ -97,7 +97,7 @@ namespace Font_Editor
 			ImageWidth = SGD.ManagedTextureManager.Instance.GetTextureWidth( ImageID );
 			ImageHeight = SGD.ManagedTextureManager.Instance.GetTextureHeight( ImageID );
 			PB_Editor_Window.Size = new Size( ImageWidth, ImageHeight );
-			PN_Editor_Window.AutoScrollMinSize = new Size( PB_Editor_Window.Size.Width, PB_Editor_Window.Size.Height );
+			PN_Editor_Window.AutoScrollMinSize = PB_Editor_Window.Size;
 
 			int iEntryCount = br.ReadInt32( );
 			for( int i = 0; i < iEntryCount; i++ )
@@ -287,7 +287,7 @@ namespace Font_Editor
 				ImageWidth = SGD.ManagedTextureManager.Instance.GetTextureWidth( ImageID );
 				ImageHeight = SGD.ManagedTextureManager.Instance.GetTextureHeight( ImageID );
 				PB_Editor_Window.Size = new Size( ImageWidth, ImageHeight );
-        PN_Editor_Window.AutoScrollMinSize = new Size(PB_Editor_Window.Size.Width, PB_Editor_Window.Size.Height);
+				PN_Editor_Window.AutoScrollMinSize = PB_Editor_Window.Size;
 
 				ProgramBegin( );
 			}
@@ -346,9 +346,6 @@ namespace Font_Editor
 		{
 			if( e.Button == MouseButtons.Left && CurrentTool == eTool.SELECT )
 			{
-				Size sSize;
-				Size sSize2;
-
 				// USE FOR SINGLE MOUSE BUTTON DETECTION
 
 				if( bIsMouseDown )
@@ -387,14 +384,12 @@ namespace Font_Editor
 
 				if( pSelectEnd.X < pSelectStart.X && pSelectEnd.Y < pSelectStart.Y )
 				{
-					sSize = new Size( pSelectStart.X - pSelectEnd.X, pSelectStart.Y - pSelectEnd.Y );
-					rSelect = new Rectangle( pSelectStart, sSize );
+					rSelect = new Rectangle( pSelectStart, new Size( pSelectStart.X - pSelectEnd.X, pSelectStart.Y - pSelectEnd.Y ) );
 				}
 
 				if( pSelectEnd.X > pSelectStart.X && pSelectEnd.Y > pSelectStart.Y )
 				{
-					sSize2 = new Size( pSelectEnd.X - pSelectStart.X, pSelectEnd.Y - pSelectStart.Y );
-					rSelect = new Rectangle( pSelectStart, sSize2 );
+					rSelect = new Rectangle( pSelectStart, new Size( pSelectEnd.X - pSelectStart.X, pSelectEnd.Y - pSelectStart.Y ) );
 				}
 			}
 		}
@@ -483,7 +478,7 @@ namespace Font_Editor
 		{
 			if( TB_Char.Text != "" )
 			{
-				TB_ASCII.Text = ( ( int )TB_Char.Text.ToCharArray( )[0] ).ToString( );
+				TB_ASCII.Text = ( ( int )TB_Char.Text[0] ).ToString( );
 			}
 			else
 			{
@@ -519,7 +514,7 @@ namespace Font_Editor
 			CurrentTool = eTool.SELECT;
 			
 			cFont = new CFont( );
-			cFont.Letter = TB_Char.Text.ToCharArray( )[0];
+			cFont.Letter = TB_Char.Text[0];
 			cFont.StartX = ( int )NUD_Start_X.Value;
 			cFont.StartY = ( int )NUD_Start_Y.Value;
 			cFont.EndX = ( int )NUD_End_X.Value;
@@ -530,7 +525,7 @@ namespace Font_Editor
 
 			cFonts.Add( cFont );
 			bBeenSaved = false;
-			LB_Added.Items.Add( "Letter: " + TB_Char.Text.ToCharArray( )[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
+			LB_Added.Items.Add( "Letter: " + TB_Char.Text[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
 
 
 			BN_Letter_Add.Enabled = false;
@@ -567,7 +562,7 @@ namespace Font_Editor
 			cFonts.RemoveAt( iIndex );
 
 			cFont = new CFont( );
-			cFont.Letter = TB_Char.Text.ToCharArray( )[0];
+			cFont.Letter = TB_Char.Text[0];
 			cFont.StartX = ( int )NUD_Start_X.Value;
 			cFont.StartY = ( int )NUD_Start_Y.Value;
 			cFont.EndX = ( int )NUD_End_X.Value;
@@ -579,7 +574,7 @@ namespace Font_Editor
 
 			cFonts.Insert( iIndex, cFont );
 			bBeenSaved = false;
-			LB_Added.Items.Insert( iIndex, "Letter: " + TB_Char.Text.ToCharArray( )[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
+			LB_Added.Items.Insert( iIndex, "Letter: " + TB_Char.Text[0] + "  Start: " + ( int )NUD_Start_X.Value + "," + ( int )NUD_Start_Y.Value + "  End: " + ( int )NUD_End_X.Value + "," + ( int )NUD_End_Y.Value + "  Anchor: " + ( int )NUD_Anchor_X.Value + "," + ( int )NUD_Anchor_Y.Value);
 
 
 			BN_Letter_Add.Enabled = false;
